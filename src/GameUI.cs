@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class GameUI : MonoBehaviour {
+
+	public void SaveMe()
+	{
+		Time.timeScale = 1;
+	}
+}
