@@ -35,7 +35,7 @@ public class AdColony_v4v : MonoBehaviour {
 			
 		}
 		else {
-			MobileNativeMessage msg=new MobileNativeMessage("Sorry","Video is not available yet!");
+			new MobileNativeMessage("Sorry","Video is not available yet!");
 			// Configures again with the same ids so that a later call may find a video ready.
 			AdColony.Configure(versionCode.ToString(),adColony_AppId,new [] { adColony_ZoneId });
 		}
@@ -47,7 +47,7 @@ public class AdColony_v4v : MonoBehaviour {
 			gameUI.SaveMe();
 		}
 		else {
-				MobileNativeMessage msg=new MobileNativeMessage("Sorry","Some Problem Occured");
+				new MobileNativeMessage("Sorry","Some Problem Occured");
 		     //Show Failure
 		}
 	}
